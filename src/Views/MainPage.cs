@@ -1,0 +1,12 @@
+using Xamarin.Forms;
+
+namespace PreferLargeTitleForms.Views
+{
+    public class MainPage : ContentPage
+    {
+        public MainPage()
+        {
+            this.SetBinding(TitleProperty, "Title");
+        }
+    }
+}

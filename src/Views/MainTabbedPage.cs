@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace PreferLargeTitleForms.Views
+{
+    public class MainTabbedPage : TabbedPage
+    {
+    }
+}
